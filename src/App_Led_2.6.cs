@@ -190,7 +190,7 @@ public partial class App_Led_2 : Application
 			{
 				ParentParameter = parameter;
 				Initialize(  17,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					255, 
 					0, 
@@ -257,7 +257,7 @@ public partial class App_Led_2 : Application
 			{
 				ParentParameter = parameter;
 				Initialize(  17,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					255, 
 					0, 
@@ -316,7 +316,7 @@ public partial class App_Led_2 : Application
 			{
 				ParentParameter = parameter;
 				Initialize(  18,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					255, 
 					0, 
@@ -377,7 +377,7 @@ public partial class App_Led_2 : Application
 			{
 				ParentParameter = parameter;
 				Initialize(  18,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					255, 
 					0, 
@@ -434,7 +434,7 @@ public partial class App_Led_2 : Application
 			{
 				ParentParameter = parameter;
 				Initialize(  18,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					255, 
 					0, 
@@ -489,7 +489,7 @@ public partial class App_Led_2 : Application
 			{
 				ParentParameter = parameter;
 				Initialize(  18,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					255, 
 					0, 
@@ -544,7 +544,7 @@ public partial class App_Led_2 : Application
 			{
 				ParentParameter = parameter;
 				Initialize(  18,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					255, 
 					0, 
@@ -599,7 +599,7 @@ public partial class App_Led_2 : Application
 			{
 				ParentParameter = parameter;
 				Initialize(  18,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					255, 
 					0, 
@@ -656,7 +656,7 @@ public partial class App_Led_2 : Application
 			{
 				ParentParameter = parameter;
 				Initialize(  18,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					255, 
 					0, 
@@ -712,7 +712,7 @@ public partial class App_Led_2 : Application
 			{
 				ParentParameter = parameter;
 				Initialize(  18,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					255, 
 					0, 
@@ -770,7 +770,7 @@ public partial class App_Led_2 : Application
 		{
 			Application = application;
 			Initialize(  0,
-				AddressAttribute.Create(1),
+				(AddressAttribute)1,
 				1,
 				255,
 				0,
@@ -830,7 +830,7 @@ public partial class App_Led_2 : Application
 				// Unlike the colour entries, this Initialize call passes a help text key as its
 				// last argument instead of null.
 				Initialize(  21,
-					AddressAttribute.Create(0), 
+					(AddressAttribute)0, 
 					1, 
 					1, 
 					0, 

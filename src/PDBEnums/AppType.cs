@@ -1,0 +1,14 @@
+/*
+ * Kind of an application.
+ */
+namespace MELMENEX.jaltaLor.PDBEnums
+{
+    public enum AppType
+    {
+        GenericType,
+        Room,
+        AV,
+        RTTC,
+        Jalousieaktor
+    }
+}
