@@ -1,0 +1,28 @@
+/*
+ * Defines the application "Text_Logik" that channels offer. It has no communication objects or
+ * parameters of its own. A private constructor, reached only through Create, fixes its channel.
+ */
+namespace MELMENEX.jaltaLor.ProductDatabase
+{
+    using MELMENEX.jaltaLor.ProductData;
+
+    public class App_Logik : Application
+    {
+        #region Factory methods
+        private App_Logik(Channel channel)
+        {
+            Channel = channel;
+            Initialize(0, (MELMENEX.jaltaLor.PDBEnums.AppType)0, 0, 0, "Text_Logik");
+        }
+
+        /// <summary>
+        /// Creates object's instance
+        /// </summary>
+        /// <param name="channel"> Parent channel <see cref="Channel"/>.</param>
+        public static App_Logik Create(Channel channel)
+        {
+            return new App_Logik(channel);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,28 @@
+/*
+ * Defines the application "Text_StufenschalterTaste" that channels offer. It has no communication objects or
+ * parameters of its own. A private constructor, reached only through Create, fixes its channel.
+ */
+namespace MELMENEX.jaltaLor.ProductDatabase
+{
+    using MELMENEX.jaltaLor.ProductData;
+
+    public class App_StufenschalterTaste : Application
+    {
+        #region Factory methods
+        private App_StufenschalterTaste(Channel channel)
+        {
+            Channel = channel;
+            Initialize(0, (MELMENEX.jaltaLor.PDBEnums.AppType)0, 0, 0, "Text_StufenschalterTaste");
+        }
+
+        /// <summary>
+        /// Creates object's instance
+        /// </summary>
+        /// <param name="channel"> Parent channel <see cref="Channel"/>.</param>
+        public static App_StufenschalterTaste Create(Channel channel)
+        {
+            return new App_StufenschalterTaste(channel);
+        }
+        #endregion
+    }
+}
