@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     else if ((Application.Parameters[(int)App_BewegungsmelderBU.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].Exists) &&
                             (Convert.ToInt64(Application.Parameters[(int)App_BewegungsmelderBU.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue) == 2))
                     {
-                        Datapool.ObjectType temp = Datapool.ObjectType.Value2ByteUnsigned;
+                        Datapool.ObjectType temp = Datapool.ObjectType.Value1ByteUnsigned;
                         if (temp != Datapool.ObjectType.ValueNotAvailable)
                             return temp;
                         else

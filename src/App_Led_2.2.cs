@@ -647,10 +647,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					get
 					{
-						// Same condition as the area-1 bright off parameter, so both are shown
-						// exactly when child 11 or 12 holds 0.
-						if (Application.Parameters[0].Parameters[11].Exists && System.Convert.ToInt64(Application.Parameters[0].Parameters[11].ParameterValue) == 0
-							|| Application.Parameters[0].Parameters[12].Exists && System.Convert.ToInt64(Application.Parameters[0].Parameters[12].ParameterValue) == 0)
+						// Shown while child 1 holds 1 and the area-2 selector, child 29, holds 0.
+						if (Application.Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 1
+							&& Application.Parameters[0].Parameters[29].Exists && System.Convert.ToInt64(Application.Parameters[0].Parameters[29].ParameterValue) == 0)
 						{
 							return true;
 						}

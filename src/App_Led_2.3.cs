@@ -5,7 +5,7 @@
  * parameters on the application's first page by position: index 1 must hold 1, and index 29 picks
  * which dark and bright pair applies. Dark entries carry an option number equal to that index-29
  * value, and bright entries carry that value plus 7, so at most one dark and one bright entry
- * shows at a time. The off entry follows indices 11 and 12 instead. The threshold is gated only on
+ * shows at a time; the off entry shows while index 29 holds 0. The threshold is gated only on
  * index 1, and the range-3 colour entry is constructed with its own settings.
  */
 namespace MELMENEX.jaltaLor.ProductDatabase
@@ -490,15 +490,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 }
 
                 /// <summary>
-                /// Because &amp;&amp; binds tighter than ||, this reads as (sibling 11 exists and
-                /// holds 0) or (sibling 12 exists and holds 0), and either side alone is enough.
-                /// Example: index 11 = 5 and index 12 = 0 gives true. Convert.ToInt64 turns a null
-                /// value into 0, so a null on an existing sibling also counts as 0.
+                /// Shown while sibling 1 holds 1 and the area-2 selector, sibling 29, holds 0.
+                /// Convert.ToInt64 turns a null value into 0, so a null on an existing sibling
+                /// also counts as 0.
                 /// </summary>
                 public override bool Exists 
                 {
                     //check if this parameter exists
-                    get { if (Application.Parameters[0].Parameters[11].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[11].ParameterValue) == 0 || Application.Parameters[0].Parameters[12].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[12].ParameterValue) == 0)
+                    get { if (Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 1 && Application.Parameters[0].Parameters[29].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[29].ParameterValue) == 0)
                         //return true if exist
                         return true; 
                         else return false;

@@ -5,7 +5,7 @@
  * which reads sibling values through Application.Parameters[0].Parameters[index] each time it is
  * evaluated. Most colour parameters wrap a one-entry enumeration, so each one can hold only its
  * fixed code. Picking a colour therefore changes which parameter object exists, not the value of a
- * shared one. The hard-coded indices 1, 47, 65, 82 and 83 must keep pointing at the same siblings,
+ * shared one. The hard-coded indices 1, 47 and 65 must keep pointing at the same siblings,
  * or the visibility rules below will read the wrong settings.
  */
 using System;
@@ -275,10 +275,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				get
 				{
-					// && binds tighter than ||, so this reads as (82 exists and holds 0) or (83
-					// exists and holds 0). Example: 82 missing and 83 holding 0 gives true; both
-					// present and non-zero gives false. Index 1 is not checked at all.
-					if( Application.Parameters[0].Parameters[82].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[82].ParameterValue) == 0 || Application.Parameters[0].Parameters[83].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[83].ParameterValue) == 0 )
+					// Shown while index 1 holds 1 and the area-4 selector, index 65, holds 0.
+					if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 1 && Application.Parameters[0].Parameters[65].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[65].ParameterValue) == 0 )
 						return true;
 
 					return false;
@@ -655,7 +653,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					// Identical to the dark "off" condition, so the dark and bright "off"
 					// parameters always exist together.
-					if( Application.Parameters[0].Parameters[82].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[82].ParameterValue) == 0 || Application.Parameters[0].Parameters[83].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[83].ParameterValue) == 0 )
+					if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 1 && Application.Parameters[0].Parameters[65].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[65].ParameterValue) == 0 )
 						return true;
 
 					return false;

@@ -9,10 +9,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase.Tests
         public void SettingsArePatchedIntoTheChannelTemplate()
         {
             Channel key = Database.Choose<App_WertWippe>(Database.Device("BuTouchSensor2f").Channels[0]);
-            Assert.Equal(ByteConverter.BinHexFromText("0010000000000000000000000180"), key.DeviceConfiguration);
+            Assert.Equal(ByteConverter.BinHexFromText("0010000000000000000000000100"), key.DeviceConfiguration);
 
             key.Application.Parameters[(int)App_WertWippe.ParameterIndex.Par_Objekttyp].ParameterValue = 3;
-            Assert.Equal(ByteConverter.BinHexFromText("00100000000000000000000064B0"), key.DeviceConfiguration);
+            Assert.Equal(ByteConverter.BinHexFromText("0010000000000000000000006420"), key.DeviceConfiguration);
         }
 
         [Fact]

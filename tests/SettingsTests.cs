@@ -1,3 +1,4 @@
+using System.Linq;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
 using Xunit;
@@ -47,6 +48,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase.Tests
             Application detector = Database.Device("BuWatchdog").Channels[0].Application;
             Assert.IsType<App_BewegungsmelderBU>(detector);
             Assert.Equal(new[] { 9 }, Database.ExistingObjects(detector));
+            Database.Setting(detector, 2, 2).ParameterValue = 2;
+            Assert.Equal(ObjectType.Value1ByteUnsigned, detector.CommunicationObjects.Single(o => o.Number == 9).Type);
 
             Database.Setting(detector, 2, 0).ParameterValue = 1;
             Assert.Equal(new[] { 10 }, Database.ExistingObjects(detector));
@@ -64,6 +67,23 @@ namespace MELMENEX.jaltaLor.ProductDatabase.Tests
             Database.Setting(led, 1, 0).ParameterValue = 1;
             Assert.Contains(1, Database.ExistingObjects(led));
             Assert.False(Database.Setting(led, 0, 2).Exists);
+        }
+
+        [Fact]
+        public void LedAreaOffColourFollowsItsOwnArea()
+        {
+            Parameter[] page = Database.Device("BuTouchSensor2f").Channels[2].Application.Parameters[0].Parameters;
+            page[(int)App_Led_2.Pag_Allgemein.ParameterIndex.Par_Betriebsart].ParameterValue = 0;
+            page[(int)App_Led_2.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue = 1;
+            page[(int)App_Led_2.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue = 1;
+            page[(int)App_Led_2.Pag_Allgemein.ParameterIndex.Par_FarbeBereich2].ParameterValue = 0;
+            Assert.True(page[(int)App_Led_2.Pag_Allgemein.ParameterIndex.Par_FarbeBereich2AusDunkel].Exists);
+            Assert.True(page[(int)App_Led_2.Pag_Allgemein.ParameterIndex.Par_FarbeBereich2AusHell].Exists);
+
+            page[(int)App_Led_2.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue = 0;
+            page[(int)App_Led_2.Pag_Allgemein.ParameterIndex.Par_FarbeBereich2].ParameterValue = 1;
+            Assert.False(page[(int)App_Led_2.Pag_Allgemein.ParameterIndex.Par_FarbeBereich2AusDunkel].Exists);
+            Assert.True(page[(int)App_Led_2.Pag_Allgemein.ParameterIndex.Par_FarbeBereich2GelbDunkel].Exists);
         }
 
         [Fact]

@@ -3,6 +3,7 @@
  * applications, of which one is chosen, and may hold sub-channels.
  */
 using System;
+using System.Linq;
 
 namespace MELMENEX.jaltaLor.ProductData
 {
@@ -69,7 +70,8 @@ namespace MELMENEX.jaltaLor.ProductData
         }
 
         /// <summary>
-        /// Writes the settings of the chosen application into the bytes, when the channel exists.
+        /// Writes the settings of the chosen application into the bytes, when the channel exists;
+        /// a list setting writes the number stored for the option at its position.
         /// Only settings that exist, on pages that exist, are written, since settings may share an
         /// offset.
         /// </summary>
@@ -104,6 +106,8 @@ namespace MELMENEX.jaltaLor.ProductData
 
         private static ulong ValueBits(Parameter parameter)
         {
+            VariableEnum list = parameter.Variable as VariableEnum;
+            if (list != null) return (ulong)list.Options.Values.ElementAt(Convert.ToInt32(parameter.ParameterValue));
             double factor = parameter.Variable.Factor;
             if (parameter.Variable is VariableFloat)
             {
