@@ -46,7 +46,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get
 				{
 					if ( ( Application.Parameters[ 9 ].Parameters[ 0 ].Exists == false ) || ( Convert.ToInt64( Application.Parameters[ 9 ].Parameters[ 0 ].ParameterValue ) != 1 ) )
-						return true;
+						return false;
 					return true;
 				}
 			}

@@ -14,6 +14,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase.Tests
             Assert.IsType<App_BuRTC>(controller);
             Assert.Contains(0, Database.ExistingObjects(controller));
             Assert.Equal("Text_BasissollwertHeizenKomfort", controller.CommunicationObjects[22].Name);
+            Assert.False(controller.CommunicationObjects[35].Visible);
 
             Database.Setting(controller, 1, 3).ParameterValue = 0;
             Assert.DoesNotContain(0, Database.ExistingObjects(controller));
@@ -21,6 +22,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase.Tests
             Database.Setting(controller, 3, 0).ParameterValue = 2;
             Assert.True(Database.Setting(controller, 6, 0, 7).Exists);
             Assert.Equal("Text_BasissollwertMitteTotzone", controller.CommunicationObjects[22].Name);
+            Database.Setting(controller, 9, 0).ParameterValue = 1;
+            Assert.True(controller.CommunicationObjects[35].Visible);
         }
 
         [Fact]
