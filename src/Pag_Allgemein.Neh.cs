@@ -98,7 +98,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_FarbeBereich4violettHell(Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(14, AddressAttribute.NoAttribute, 1, 255, 0, 0, ParameterType.DPT_Enable, Var_FarbeBereich4ViolettHell.Create(), 0, false, 82, "Text_FarbefuerBereich4");
+					Initialize(14, AddressAttribute.NoAttribute, 1, 255, 0, 0, ParameterType.DPT_Enable, Var_FarbeBereich4ViolettHell.Create(), 0, false, 83, "Text_FarbefuerBereich4");
 				}
 
 				public static Par_FarbeBereich4violettHell Create(Parameter parameter)
