@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			
             /// <summary>
             /// Off entry for range 2. It passes first argument 10 like the bright entries, and its
-            /// visibility follows siblings 11 and 12 rather than 1 and 29.
+            /// visibility follows siblings 1 and 29 like theirs.
             /// </summary>
             public class Par_FarbeBereich2AusHell : Parameter
             {                

@@ -258,8 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		#region Par_FarbeBereich4AusDunkel_(Parameter)
 
 		/// <summary>
-		/// Range-4 dark "off" parameter. Its visibility depends on indices 82 and 83, not on index
-		/// 1.
+		/// Range-4 dark "off" parameter, shown while index 1 holds 1 and index 65 holds 0.
 		/// </summary>
 		public class Par_FarbeBereich4AusDunkel: Parameter
 		{
