@@ -161,7 +161,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
       
         // It uses ptUnsigned together with Var_LengthParameterSet rather than an enum. Its allowed
         // values come from the variable's numeric range, not from an option list.
-        Initialize( 5, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 2, 65535, 0, 10, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptUnsigned, Var_LengthParameterSet.Create(), 0, false, 0, "Text_LaengedesParametersatzes", null );
+        Initialize( 5, AddressAttribute.asNone, 2, 65535, 0, 10, ParameterType.ptUnsigned, Var_LengthParameterSet.Create(), 0, false, 0, "Text_LaengedesParametersatzes", null );
       }
 
       public static Par_LengthParameterSet Create( Application application )
@@ -208,7 +208,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
       
         // Pages pass ptNone and a null variable. They carry no value type of their own, and their
         // content is the child list returned by Parameters.
-        Initialize( 0, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asFree, 1, 255, 0, null, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptNone, null, 0, true, 0, "Text_Allgemein", null );
+        Initialize( 0, AddressAttribute.asFree, 1, 255, 0, null, ParameterType.ptNone, null, 0, true, 0, "Text_Allgemein", null );
       }
 
       public static Pag_Allgemein Create( Application application )
@@ -239,7 +239,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
             
           // The enum has a single option, so Text_inaktiv with value 0 is the only selectable
           // value.
-          Initialize( 9, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 255, 0, 0, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_Reserviert.Create(), 0, false, 0, "Text_Reserviert", null );
+          Initialize( 9, AddressAttribute.asNone, 1, 255, 0, 0, ParameterType.ptEnum, Var_Reserviert.Create(), 0, false, 0, "Text_Reserviert", null );
         }
 
         public static Par_Reserviert Create( Parameter parameter )
@@ -274,7 +274,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
           this.ParentParameter = parameter;
             
           // It passes a help text key as the last argument, where Par_Reserviert passes null.
-          Initialize( 10, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 255, 0, 0, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_Primaerfunktion.Create(), 0, true, 0, "Text_Primaerfunktion", "hlpTxt$App_BuRTCHMI$Par_Primaerfunktion" );
+          Initialize( 10, AddressAttribute.asNone, 1, 255, 0, 0, ParameterType.ptEnum, Var_Primaerfunktion.Create(), 0, true, 0, "Text_Primaerfunktion", "hlpTxt$App_BuRTCHMI$Par_Primaerfunktion" );
         }
 
         public static Par_Primaerfunktion Create( Parameter parameter )
@@ -311,7 +311,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
           this.ParentParameter = parameter;
             
           // The enum options below store plain numbers rather than consecutive indexes.
-          Initialize( 11, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 2, 255, 0, 0, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_Ruecksprungzeit.Create(), 0, true, 0, "Text_RuecksprungzeitindiePrimaerfunktion", null );
+          Initialize( 11, AddressAttribute.asNone, 2, 255, 0, 0, ParameterType.ptEnum, Var_Ruecksprungzeit.Create(), 0, true, 0, "Text_RuecksprungzeitindiePrimaerfunktion", null );
         }
 
         public static Par_Ruecksprungzeit Create( Parameter parameter )
@@ -356,7 +356,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
           // Among the entries whose first Initialize argument is 7, each uses a different pair of
           // fourth and fifth arguments, and the fourth always equals 2 raised to the fifth. Here
           // that pair is 8 and 3, and 8 is 2 to the power 3.
-          Initialize( 7, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 8, 3, 0, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_Temperaturverstellung_im_EcoMode.Create(), 0, false, 0, "Text_TemperaturverstellungimEco_Betrieb", "hlpTxt$App_BuRTCHMI$Par_Temperaturverstellung_im_EcoMode" );
+          Initialize( 7, AddressAttribute.asNone, 1, 8, 3, 0, ParameterType.ptEnum, Var_Temperaturverstellung_im_EcoMode.Create(), 0, false, 0, "Text_TemperaturverstellungimEco_Betrieb", "hlpTxt$App_BuRTCHMI$Par_Temperaturverstellung_im_EcoMode" );
         }
 
         public static Par_Temperaturverstellung_im_EcoMode Create( Parameter parameter )
@@ -393,7 +393,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
                     // It shares the leading 7 with Par_Temperaturverstellung_im_EcoMode but uses 1
                     // and 0 where that entry uses 8 and 3, keeping its pair distinct (1 is 2 to
                     // the power 0).
-                    Initialize(7, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 1, 0, 0, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_ShowCurrentTemp.Create(), 0, false, 0, "Text_AnzeigederIst_Temperatur", "hlpTxt$App_BuRTCHMI$Par_ShowCurrentTemp");
+                    Initialize(7, AddressAttribute.asNone, 1, 1, 0, 0, ParameterType.ptEnum, Var_ShowCurrentTemp.Create(), 0, false, 0, "Text_AnzeigederIst_Temperatur", "hlpTxt$App_BuRTCHMI$Par_ShowCurrentTemp");
                 }
 
                 public static Par_ShowCurrentTemp Create(Parameter parameter) {
@@ -437,7 +437,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
         Application = application;
       
         // Same page arguments as the other pages; only the text key differs.
-        Initialize( 0, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asFree, 1, 255, 0, null, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptNone, null, 0, true, 0, "Text_Temperatureinheit", null );
+        Initialize( 0, AddressAttribute.asFree, 1, 255, 0, null, ParameterType.ptNone, null, 0, true, 0, "Text_Temperatureinheit", null );
       }
 
       public static Pag_Temperatureinheit Create( Application application )
@@ -464,7 +464,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
           this.ParentParameter = parameter;
             
           // It uses the pair 32 and 5 under the leading 7, and 32 is 2 to the power 5.
-          Initialize( 7, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 32, 5, 0, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_TemperatureinheitDefault.Create(), 0, true, 0, "Text_Temperatureinheit", null );
+          Initialize( 7, AddressAttribute.asNone, 1, 32, 5, 0, ParameterType.ptEnum, Var_TemperatureinheitDefault.Create(), 0, true, 0, "Text_Temperatureinheit", null );
         }
 
         public static Par_TemperatureinheitDefault Create( Parameter parameter )
@@ -502,7 +502,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
             
           // Its value controls Obj_Einheitenumschaltung: 1 makes that object exist and 0 removes
           // it. Its pair under the leading 7 is 64 and 6.
-          Initialize( 7, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 64, 6, 0, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_TemperatureinstellungViaObjekt.Create(), 0, true, 0, "Text_EinstellungderTemperatureinheitueberObjekt", null );
+          Initialize( 7, AddressAttribute.asNone, 1, 64, 6, 0, ParameterType.ptEnum, Var_TemperatureinstellungViaObjekt.Create(), 0, true, 0, "Text_EinstellungderTemperatureinheitueberObjekt", null );
         }
 
         public static Par_TemperatureinstellungViaObjekt Create( Parameter parameter )
@@ -550,7 +550,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
         Application = application;
       
         // Same container arguments as the other pages.
-        Initialize( 0, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asFree, 1, 255, 0, null, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptNone, null, 0, true, 0, "Text_Helligkeitseinstellung", null );
+        Initialize( 0, AddressAttribute.asFree, 1, 255, 0, null, ParameterType.ptNone, null, 0, true, 0, "Text_Helligkeitseinstellung", null );
       }
 
       public static Pag_Helligkeitseinstellung Create( Application application )
@@ -580,7 +580,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
           // This value drives three Exists getters. A value of 1 enables Obj_TagNachtUmschaltung
           // and Par_Helligkeit_invisible, and a value of 0 enables Par_Helligkeit. Its pair under
           // the leading 7 is 128 and 7.
-          Initialize( 7, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 128, 7, 0, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_TagNachtbetrieb.Create(), 0, true, 0, "Text_Tag_Nachtbetrieb", "hlpTxt$App_BuRTCHMI$Par_TagNachtbetrieb" );
+          Initialize( 7, AddressAttribute.asNone, 1, 128, 7, 0, ParameterType.ptEnum, Var_TagNachtbetrieb.Create(), 0, true, 0, "Text_Tag_Nachtbetrieb", "hlpTxt$App_BuRTCHMI$Par_TagNachtbetrieb" );
         }
 
         public static Par_TagNachtbetrieb Create( Parameter parameter )
@@ -616,7 +616,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
             
           // It uses the leading 8 and the same following numbers as Par_Helligkeit_invisible. The
           // sixth argument is 1 here, where most enum entries pass 0.
-          Initialize( 8, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 255, 0, 1, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_Helligkeit.Create(), 0, true, 0, "Text_HelligkeitderDisplay_Hinterleuchtung", null );
+          Initialize( 8, AddressAttribute.asNone, 1, 255, 0, 1, ParameterType.ptEnum, Var_Helligkeit.Create(), 0, true, 0, "Text_HelligkeitderDisplay_Hinterleuchtung", null );
         }
 
         public static Par_Helligkeit Create( Parameter parameter )
@@ -670,7 +670,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
             
           // It repeats Par_Helligkeit's leading numbers and text key. Only the first boolean
           // argument differs, false here and true there, and it uses its own variable type.
-          Initialize( 8, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 255, 0, 1, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_Helligkeit_invisible.Create(), 0, false, 0, "Text_HelligkeitderDisplay_Hinterleuchtung", null );
+          Initialize( 8, AddressAttribute.asNone, 1, 255, 0, 1, ParameterType.ptEnum, Var_Helligkeit_invisible.Create(), 0, false, 0, "Text_HelligkeitderDisplay_Hinterleuchtung", null );
         }
 
         public static Par_Helligkeit_invisible Create( Parameter parameter )
@@ -734,7 +734,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
                 Application = application;
 
                 // Same container arguments as the other pages, with a different text key.
-                Initialize(0, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asFree, 1, 255, 0, null, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptNone, null, 0, true, 0, "Text_ErweiterteEinstellungen", null);
+                Initialize(0, AddressAttribute.asFree, 1, 255, 0, null, ParameterType.ptNone, null, 0, true, 0, "Text_ErweiterteEinstellungen", null);
             }
 
             public static Pag_ErweiterteEinstellungen Create(Application application) {
@@ -760,7 +760,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
                     // Var_TagNachtbetrieb resolves to the class nested inside Par_Farbschema, not
                     // to the one under Par_TagNachtbetrieb, because C# name lookup searches the
                     // enclosing type first. Its pair under the leading 7 is 16 and 4.
-                    Initialize(7, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 16, 4, 0, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_TagNachtbetrieb.Create(), 0, true, 0, "Text_FarbschemaderDisplayhinterleuchtung", "hlpTxt$App_BuRTCHMI$Par_Farbschema");
+                    Initialize(7, AddressAttribute.asNone, 1, 16, 4, 0, ParameterType.ptEnum, Var_TagNachtbetrieb.Create(), 0, true, 0, "Text_FarbschemaderDisplayhinterleuchtung", "hlpTxt$App_BuRTCHMI$Par_Farbschema");
                 }
 
                 public static Par_Farbschema Create(Parameter parameter) {
@@ -796,7 +796,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
 
                     // Its pair under the leading 7 is 2 and 1. Like Par_Helligkeit, it passes 1 in
                     // the sixth position, where most enum entries pass 0.
-                    Initialize(7, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 2, 1, 1, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_BacklightIcons.Create(), 0, true, 0, "Text_HinterleuchtungderSymbole", null);
+                    Initialize(7, AddressAttribute.asNone, 1, 2, 1, 1, ParameterType.ptEnum, Var_BacklightIcons.Create(), 0, true, 0, "Text_HinterleuchtungderSymbole", null);
                 }
 
                 public static Par_BacklightIcons Create(Parameter parameter) {
@@ -828,7 +828,7 @@ Initialize( 1, (AppType)MELMENEX.jaltaLor.PDBEnums.AppType.AV, 45109, 0x0016, "T
                     this.ParentParameter = parameter;
 
                     // Its pair under the leading 7 is 4 and 2, and 4 is 2 to the power 2.
-                    Initialize(7, (AddressAttribute)MELMENEX.jaltaLor.PDBEnums.AddressAttribute.asNone, 1, 4, 2, 0, (ParameterType)MELMENEX.jaltaLor.PDBEnums.ParameterType.ptEnum, Var_Schriftart.Create(), 0, true, 0, "Text_Schriftart", "hlpTxt$App_BuRTCHMI$Par_Schriftart");
+                    Initialize(7, AddressAttribute.asNone, 1, 4, 2, 0, ParameterType.ptEnum, Var_Schriftart.Create(), 0, true, 0, "Text_Schriftart", "hlpTxt$App_BuRTCHMI$Par_Schriftart");
                 }
 
                 public static Par_Schriftart Create(Parameter parameter) {
