@@ -52,7 +52,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The boxed 200 lies inside the 0 to 255 bounds set on
                         // Var_StellgroesseLuefterstufe4Kuehlen; the first argument, 70, is one
                         // below the 71 used by stage 5.
-                        this.Initialize(((uint)(70)), ((AddressAttribute)(0)), ((uint)(1)), ((ulong)(255)), ((byte)(0)), ((object)(200)), ((ParameterType)(4)), Var_StellgroesseLuefterstufe4Kuehlen.Create(), ((byte)(0)), true, 0, "Text_StellgroeßenausgabebeiLuefterstufe4Kuehlen0_255", "hlpTxt$App_BuRTC$Par_StellgroesseLuefterstufe4Kuehlen");
+                        this.Initialize(70, ((AddressAttribute)(0)), 1, 255, 0, 200, ((ParameterType)(4)), Var_StellgroesseLuefterstufe4Kuehlen.Create(), 0, true, 0, "Text_StellgroeßenausgabebeiLuefterstufe4Kuehlen0_255", "hlpTxt$App_BuRTC$Par_StellgroesseLuefterstufe4Kuehlen");
                     }
 
                     /// <summary>
@@ -70,7 +70,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // The parent check runs first, so a hidden page hides this setting
                             // whatever the other values are.
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.ParentParameter)).Exists == false)
+                            if (this.ParentParameter.Exists == false)
                             {
                                 return false;
                             }
@@ -79,10 +79,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // ParameterValue into 0, so an unset value fails the == 1 test, while
                             // a non-numeric value makes it throw. Example: values 1 and 4 return
                             // true; values 1 and 3 fall through to false.
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[8].Parameters[0].Parameters[4])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue)) == ((long)(1))))
+                            if (this.Application.Parameters[8].Parameters[0].Parameters[4].Exists == true && ((Convert.ToInt64(this.Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue)) == 1))
                             {
                                 //Bedingung 1 erfüllt
-                                if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[7].Parameters[2].Parameters[1])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue)) == ((long)(4))))
+                                if (this.Application.Parameters[7].Parameters[2].Parameters[1].Exists == true && ((Convert.ToInt64(this.Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue)) == 4))
                                 {
                                     //Bedingung 2 erfüllt
                                     return true;
@@ -99,7 +99,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Passes 0 and 255 as the variable's bounds, matching the 255 passed
                             // on the parameter.
-                            this.Initialize(((ulong)(0)), ((ulong)(255)));
+                            this.Initialize(0, 255);
                         }
 
                         public static Var_StellgroesseLuefterstufe4Kuehlen Create()
@@ -120,7 +120,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // The boxed 250 is still inside the 0 to 255 bounds that
                         // Var_StellgroesseLuefterstufe5Kuehlen sets, 50 above stage 4's 200.
-                        this.Initialize(((uint)(71)), ((AddressAttribute)(0)), ((uint)(1)), ((ulong)(255)), ((byte)(0)), ((object)(250)), ((ParameterType)(4)), Var_StellgroesseLuefterstufe5Kuehlen.Create(), ((byte)(0)), true, 0, "Text_StellgroeßenausgabebeiLuefterstufe5Kuehlen0_255", "hlpTxt$App_BuRTC$Par_StellgroesseLuefterstufe5Kuehlen");
+                        this.Initialize(71, ((AddressAttribute)(0)), 1, 255, 0, 250, ((ParameterType)(4)), Var_StellgroesseLuefterstufe5Kuehlen.Create(), 0, true, 0, "Text_StellgroeßenausgabebeiLuefterstufe5Kuehlen0_255", "hlpTxt$App_BuRTC$Par_StellgroesseLuefterstufe5Kuehlen");
                     }
 
                     public static Par_StellgroesseLuefterstufe5Kuehlen Create(Parameter parameter)
@@ -132,16 +132,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.ParentParameter)).Exists == false)
+                            if (this.ParentParameter.Exists == false)
                             {
                                 return false;
                             }
                             // Same nested test as stage 4: the inner check on Parameters[7][2][1]
                             // runs only after Parameters[8][0][4] has matched 1.
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[8].Parameters[0].Parameters[4])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue)) == ((long)(1))))
+                            if (this.Application.Parameters[8].Parameters[0].Parameters[4].Exists == true && ((Convert.ToInt64(this.Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue)) == 1))
                             {
                                 //Bedingung 1 erfüllt
-                                if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[7].Parameters[2].Parameters[1])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue)) == ((long)(4))))
+                                if (this.Application.Parameters[7].Parameters[2].Parameters[1].Exists == true && ((Convert.ToInt64(this.Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue)) == 4))
                                 {
                                     //Bedingung 2 erfüllt
                                     return true;
@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         private Var_StellgroesseLuefterstufe5Kuehlen()
                         {
                             // Same 0 to 255 bounds as stage 4.
-                            this.Initialize(((ulong)(0)), ((ulong)(255)));
+                            this.Initialize(0, 255);
                         }
 
                         public static Var_StellgroesseLuefterstufe5Kuehlen Create()
@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Passes 74, the same first argument as both MaxStufe settings, but 8 and
                         // 3 where they pass 7 and 0, and ParameterType 1 where they pass 4,
                         // matching its enum variable.
-                        this.Initialize(((uint)(74)), ((AddressAttribute)(0)), ((uint)(1)), ((ulong)(8)), ((byte)(3)), ((object)(0)), ((ParameterType)(1)), Var_CFFCKuehlen_Ruecksprung.Create(), ((byte)(0)), true, 0, "Text_RuecksprungaktivwennLuefterfuerKuehlenaus", "hlpTxt$App_BuRTC$Par_CFFCKuehlen_Ruecksprung");
+                        this.Initialize(74, ((AddressAttribute)(0)), 1, 8, 3, 0, ((ParameterType)(1)), Var_CFFCKuehlen_Ruecksprung.Create(), 0, true, 0, "Text_RuecksprungaktivwennLuefterfuerKuehlenaus", "hlpTxt$App_BuRTC$Par_CFFCKuehlen_Ruecksprung");
                     }
 
                     public static Par_CFFCKuehlen_Ruecksprung Create(Parameter parameter)
@@ -190,13 +190,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.ParentParameter)).Exists == false)
+                            if (this.ParentParameter.Exists == false)
                             {
                                 return false;
                             }
                             // A value of 4 is the only one that shows it; an unset value converts
                             // to 0 and hides it.
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[7].Parameters[2].Parameters[1])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue)) == ((long)(4))))
+                            if (this.Application.Parameters[7].Parameters[2].Parameters[1].Exists == true && ((Convert.ToInt64(this.Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue)) == 4))
                             {
                                 //Bedingung 1 erfüllt
                                 return true;
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Par_CFFCKuehlen_StufenBegrenzung(Parameter parameter)
                     {
                         this.ParentParameter = parameter;
-                        this.Initialize(((uint)(0)), ((AddressAttribute)(1)), ((uint)(1)), ((ulong)(255)), ((byte)(0)), ((object)(0)), ((ParameterType)(1)), Var_CFFCKuehlen_StufenBegrenzung.Create(), ((byte)(0)), true, 0, "Text_LuefterstufenbegrenzungKuehlenbeiEcobetrieb", "hlpTxt$App_BuRTC$Par_CFFCKuehlen_StufenBegrenzung");
+                        this.Initialize(0, ((AddressAttribute)(1)), 1, 255, 0, 0, ((ParameterType)(1)), Var_CFFCKuehlen_StufenBegrenzung.Create(), 0, true, 0, "Text_LuefterstufenbegrenzungKuehlenbeiEcobetrieb", "hlpTxt$App_BuRTC$Par_CFFCKuehlen_StufenBegrenzung");
                     }
 
                     public static Par_CFFCKuehlen_StufenBegrenzung Create(Parameter parameter)
@@ -247,13 +247,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.ParentParameter)).Exists == false)
+                            if (this.ParentParameter.Exists == false)
                             {
                                 return false;
                             }
                             // Same single gate as Par_CFFCKuehlen_Ruecksprung, so the two are
                             // always visible together.
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[7].Parameters[2].Parameters[1])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue)) == ((long)(4))))
+                            if (this.Application.Parameters[7].Parameters[2].Parameters[1].Exists == true && ((Convert.ToInt64(this.Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue)) == 4))
                             {
                                 //Bedingung 1 erfüllt
                                 return true;
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Identical to the twin's call except that the tenth argument is false
                         // rather than true; both use the help key ending in
                         // Par_CFFCKuehlen_MaxStufe.
-                        this.Initialize(((uint)(74)), ((AddressAttribute)(0)), ((uint)(1)), ((ulong)(7)), ((byte)(0)), ((object)(5)), ((ParameterType)(4)), Var_CFFCKuehlen_MaxStufe_Deaktiviert.Create(), ((byte)(0)), false, 0, "Text_maxLuefterstufeKuehlenbeiEcobetrieb", "hlpTxt$App_BuRTC$Par_CFFCKuehlen_MaxStufe");
+                        this.Initialize(74, ((AddressAttribute)(0)), 1, 7, 0, 5, ((ParameterType)(4)), Var_CFFCKuehlen_MaxStufe_Deaktiviert.Create(), 0, false, 0, "Text_maxLuefterstufeKuehlenbeiEcobetrieb", "hlpTxt$App_BuRTC$Par_CFFCKuehlen_MaxStufe");
                     }
 
                     public static Par_CFFCKuehlen_MaxStufe_Deaktiviert Create(Parameter parameter)
@@ -306,14 +306,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.ParentParameter)).Exists == false)
+                            if (this.ParentParameter.Exists == false)
                             {
                                 return false;
                             }
                             // Because Convert.ToInt64 maps a null ParameterValue to 0, an existing
                             // but unset selector satisfies this test and shows this variant rather
                             // than its twin.
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[8].Parameters[2].Parameters[6])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[8].Parameters[2].Parameters[6].ParameterValue)) == ((long)(0))))
+                            if (this.Application.Parameters[8].Parameters[2].Parameters[6].Exists == true && ((Convert.ToInt64(this.Application.Parameters[8].Parameters[2].Parameters[6].ParameterValue)) == 0))
                             {
                                 //Bedingung 1 erfüllt
                                 return true;
@@ -328,7 +328,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Bounds 0 to 5, inside the 7 passed on the parameter; the boxed 5
                             // sits exactly at the upper bound.
-                            this.Initialize(((ulong)(0)), ((ulong)(5)));
+                            this.Initialize(0, 5);
                         }
 
                         public static Var_CFFCKuehlen_MaxStufe_Deaktiviert Create()
@@ -346,7 +346,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Same first argument 74 and boxed 5 as the twin, so switching the
                         // selector between 0 and 1 swaps which object is shown for one stored
                         // setting.
-                        this.Initialize(((uint)(74)), ((AddressAttribute)(0)), ((uint)(1)), ((ulong)(7)), ((byte)(0)), ((object)(5)), ((ParameterType)(4)), Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(), ((byte)(0)), true, 0, "Text_maxLuefterstufeKuehlenbeiEcobetrieb", "hlpTxt$App_BuRTC$Par_CFFCKuehlen_MaxStufe");
+                        this.Initialize(74, ((AddressAttribute)(0)), 1, 7, 0, 5, ((ParameterType)(4)), Var_CFFCKuehlen_MaxStufe_Aktiviert.Create(), 0, true, 0, "Text_maxLuefterstufeKuehlenbeiEcobetrieb", "hlpTxt$App_BuRTC$Par_CFFCKuehlen_MaxStufe");
                     }
 
                     public static Par_CFFCKuehlen_MaxStufe_Aktiviert Create(Parameter parameter)
@@ -358,13 +358,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.ParentParameter)).Exists == false)
+                            if (this.ParentParameter.Exists == false)
                             {
                                 return false;
                             }
                             // Same element as the twin's check; only the value 1 matches here, and
                             // a null value (read as 0) never does.
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[8].Parameters[2].Parameters[6])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[8].Parameters[2].Parameters[6].ParameterValue)) == ((long)(1))))
+                            if (this.Application.Parameters[8].Parameters[2].Parameters[6].Exists == true && ((Convert.ToInt64(this.Application.Parameters[8].Parameters[2].Parameters[6].ParameterValue)) == 1))
                             {
                                 //Bedingung 1 erfüllt
                                 return true;
@@ -379,7 +379,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // Same 0 to 5 bounds as the twin, so the variant on show accepts the
                             // same values.
-                            this.Initialize(((ulong)(0)), ((ulong)(5)));
+                            this.Initialize(0, 5);
                         }
 
                         public static Var_CFFCKuehlen_MaxStufe_Aktiviert Create()
@@ -401,7 +401,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The only setting here passing 2 and 65535, where the others pass 1 with
                         // 255, 7 or 8; its first argument 77 follows the 74 shared by the
                         // stage-limit settings.
-                        this.Initialize(((uint)(77)), ((AddressAttribute)(0)), ((uint)(2)), ((ulong)(65535)), ((byte)(0)), ((object)(60)), ((ParameterType)(4)), Var_TimoutLuefterKuehlen.Create(), ((byte)(0)), true, 0, "Text_TimeoutfuerLuefterKuehlenmin", "hlpTxt$App_BuRTC$Par_TimoutLuefterKuehlen");
+                        this.Initialize(77, ((AddressAttribute)(0)), 2, 65535, 0, 60, ((ParameterType)(4)), Var_TimoutLuefterKuehlen.Create(), 0, true, 0, "Text_TimeoutfuerLuefterKuehlenmin", "hlpTxt$App_BuRTC$Par_TimoutLuefterKuehlen");
                     }
 
                     public static Par_TimoutLuefterKuehlen Create(Parameter parameter)
@@ -413,11 +413,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.ParentParameter)).Exists == false)
+                            if (this.ParentParameter.Exists == false)
                             {
                                 return false;
                             }
-                            if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[7].Parameters[2].Parameters[1])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue)) == ((long)(4))))
+                            if (this.Application.Parameters[7].Parameters[2].Parameters[1].Exists == true && ((Convert.ToInt64(this.Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue)) == 4))
                             {
                                 //Bedingung 1 erfüllt
                                 return true;
@@ -432,7 +432,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // The variable allows 1 to 360, a narrower span than 65535, and
                             // excludes 0; the boxed 60 lies inside it.
-                            this.Initialize(((ulong)(1)), ((ulong)(360)));
+                            this.Initialize(1, 360);
                         }
 
                         public static Var_TimoutLuefterKuehlen Create()
@@ -485,7 +485,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_SommerWinterKompensation(Application application)
             {
                 this.Application = application;
-                this.Initialize(((uint)(0)), ((AddressAttribute)(1)), ((uint)(1)), ((ulong)(255)), ((byte)(0)), ((object)(null)), ((ParameterType)(0)), ((Variable)(null)), ((byte)(0)), true, 0, "Text_Sommerkompensation", null);
+                this.Initialize(0, ((AddressAttribute)(1)), 1, 255, 0, null, ((ParameterType)(0)), null, 0, true, 0, "Text_Sommerkompensation", null);
             }
 
             public static Pag_SommerWinterKompensation Create(Application application)
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // alternative repeats the Exists check before reading. Example: a value of 0
                     // or 4 hides the page. Par_CF2_SommerKompensation repeats this test instead of
                     // asking its parent, and the other four children test neither.
-                    if ((((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[3].Parameters[0])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == ((long)(2)))) || (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[3].Parameters[0])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == ((long)(3)))) || (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[3].Parameters[0])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == ((long)(1)))))
+                    if ((this.Application.Parameters[3].Parameters[0].Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == 2)) || (this.Application.Parameters[3].Parameters[0].Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == 3)) || (this.Application.Parameters[3].Parameters[0].Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == 1)))
                     {
                         //Bedingung 1 erfüllt
                         return true;
@@ -536,7 +536,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Passes 9 with 2 and 1, where the temperature settings pass 79 to 82 with 255
                     // and 0; the boxed 0 selects Text_deaktiviert in its enum.
-                    this.Initialize(((uint)(9)), ((AddressAttribute)(0)), ((uint)(1)), ((ulong)(2)), ((byte)(1)), ((object)(0)), ((ParameterType)(1)), Var_CF2_SommerKompensation.Create(), ((byte)(0)), true, 0, "Text_Sommerkompensation", "hlpTxt$App_BuRTC$Par_CF2_SommerKompensation");
+                    this.Initialize(9, ((AddressAttribute)(0)), 1, 2, 1, 0, ((ParameterType)(1)), Var_CF2_SommerKompensation.Create(), 0, true, 0, "Text_Sommerkompensation", "hlpTxt$App_BuRTC$Par_CF2_SommerKompensation");
                 }
 
                 public static Par_CF2_SommerKompensation Create(Parameter parameter)
@@ -550,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Copies the page's rule instead of reading ParentParameter, so the page
                         // and this setting stay visible together only while both copies agree.
-                        if ((((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[3].Parameters[0])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == ((long)(2)))) || (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[3].Parameters[0])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == ((long)(3)))) || (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[3].Parameters[0])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == ((long)(1)))))
+                        if ((this.Application.Parameters[3].Parameters[0].Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == 2)) || (this.Application.Parameters[3].Parameters[0].Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == 3)) || (this.Application.Parameters[3].Parameters[0].Exists == true && ((Convert.ToInt64(this.Application.Parameters[3].Parameters[0].ParameterValue)) == 1)))
                         {
                             //Bedingung 1 erfüllt
                             return true;
@@ -589,7 +589,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // ParameterType 3 pairs with the signed variable; the boxed 21 sits inside the
                     // -127 to 127 bounds.
-                    this.Initialize(((uint)(79)), ((AddressAttribute)(0)), ((uint)(1)), ((ulong)(255)), ((byte)(0)), ((object)(21)), ((ParameterType)(3)), Var_EinstiegSommerKompensation.Create(), ((byte)(0)), true, 0, "Text_untereEinstiegstemperaturfuerSommerkompensationC", "hlpTxt$App_BuRTC$Par_EinstiegSommerKompensation");
+                    this.Initialize(79, ((AddressAttribute)(0)), 1, 255, 0, 21, ((ParameterType)(3)), Var_EinstiegSommerKompensation.Create(), 0, true, 0, "Text_untereEinstiegstemperaturfuerSommerkompensationC", "hlpTxt$App_BuRTC$Par_EinstiegSommerKompensation");
                 }
 
                 public static Par_EinstiegSommerKompensation Create(Parameter parameter)
@@ -603,7 +603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // A null value converts to 0 and hides the setting, as does any value
                         // other than 1.
-                        if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[9].Parameters[0])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[9].Parameters[0].ParameterValue)) == ((long)(1))))
+                        if (this.Application.Parameters[9].Parameters[0].Exists == true && ((Convert.ToInt64(this.Application.Parameters[9].Parameters[0].ParameterValue)) == 1))
                         {
                             //Bedingung 1 erfüllt
                             return true;
@@ -618,7 +618,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Symmetric signed bounds of -127 to 127, so -128 is outside the accepted
                         // range.
-                        this.Initialize(((long)(-127)), ((long)(127)));
+                        this.Initialize(-127, 127);
                     }
 
                     public static Var_EinstiegSommerKompensation Create()
@@ -635,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The boxed 0 is the middle of its -127 to 127 bounds; its first argument is
                     // 81, though it sits third in the page's array.
-                    this.Initialize(((uint)(81)), ((AddressAttribute)(0)), ((uint)(1)), ((ulong)(255)), ((byte)(0)), ((object)(0)), ((ParameterType)(3)), Var_OffsetEinstiegSommerKompensation.Create(), ((byte)(0)), true, 0, "Text_OffsetderSolltemperaturbeimEinstiegindieSommerkompensation110K", "hlpTxt$App_BuRTC$Par_OffsetEinstiegSommerKompensation");
+                    this.Initialize(81, ((AddressAttribute)(0)), 1, 255, 0, 0, ((ParameterType)(3)), Var_OffsetEinstiegSommerKompensation.Create(), 0, true, 0, "Text_OffsetderSolltemperaturbeimEinstiegindieSommerkompensation110K", "hlpTxt$App_BuRTC$Par_OffsetEinstiegSommerKompensation");
                 }
 
                 public static Par_OffsetEinstiegSommerKompensation Create(Parameter parameter)
@@ -649,7 +649,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Same gate as Par_EinstiegSommerKompensation, so all four temperature
                         // settings appear and disappear together.
-                        if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[9].Parameters[0])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[9].Parameters[0].ParameterValue)) == ((long)(1))))
+                        if (this.Application.Parameters[9].Parameters[0].Exists == true && ((Convert.ToInt64(this.Application.Parameters[9].Parameters[0].ParameterValue)) == 1))
                         {
                             //Bedingung 1 erfüllt
                             return true;
@@ -662,7 +662,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     private Var_OffsetEinstiegSommerKompensation()
                     {
-                        this.Initialize(((long)(-127)), ((long)(127)));
+                        this.Initialize(-127, 127);
                     }
 
                     public static Var_OffsetEinstiegSommerKompensation Create()
@@ -679,7 +679,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The boxed 32 is 11 above the 21 passed for Par_EinstiegSommerKompensation;
                     // first argument 80 places it between Einstieg (79) and the offsets (81, 82).
-                    this.Initialize(((uint)(80)), ((AddressAttribute)(0)), ((uint)(1)), ((ulong)(255)), ((byte)(0)), ((object)(32)), ((ParameterType)(3)), Var_AusstiegSommerKompensation.Create(), ((byte)(0)), true, 0, "Text_obereAusstiegstemperaturfuerSommerkompensationC", "hlpTxt$App_BuRTC$Par_AusstiegSommerKompensation");
+                    this.Initialize(80, ((AddressAttribute)(0)), 1, 255, 0, 32, ((ParameterType)(3)), Var_AusstiegSommerKompensation.Create(), 0, true, 0, "Text_obereAusstiegstemperaturfuerSommerkompensationC", "hlpTxt$App_BuRTC$Par_AusstiegSommerKompensation");
                 }
 
                 public static Par_AusstiegSommerKompensation Create(Parameter parameter)
@@ -691,7 +691,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     get
                     {
-                        if (((MELMENEX.jaltaLor.ProductData.Element)(this.Application.Parameters[9].Parameters[0])).Exists == true && ((Convert.ToInt64(this.Application.Parameters[9].Parameters[0].ParameterValue)) == ((long)(1))))
+                        if (this.Application.Parameters[9].Parameters[0].Exists == true && ((Convert.ToInt64(this.Application.Parameters[9].Parameters[0].ParameterValue)) == 1))
                         {
                             //Bedingung 1 erfüllt
                             return true;
@@ -705,7 +705,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     private Var_AusstiegSommerKompensation()
                     {
                         // Same -127 to 127 bounds as the other summer compensation variables.
-                        this.Initialize(((long)(-127)), ((long)(127)));
+                        this.Initialize(-127, 127);
                     }
 
                     public static Var_AusstiegSommerKompensation Create()
@@ -723,7 +723,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Follows the sibling pattern of parent set first, ParameterType 3 and first
                     // argument 82; the boxed 60 lies within the -127 to 127 span of the sibling
                     // Var_OffsetEinstiegSommerKompensation.
-                    this.Initialize(((uint)(82)), ((AddressAttribute)(0)), ((uint)(1)), ((ulong)(255)), ((byte)(0)), ((object)(60)), ((ParameterType)(3)), Var_OffsetAusstiegSommerKompensation.Create(), ((byte)(0)), true, 0, "Text_OffsetderSolltemperaturbeimAusstiegausderSommerkompensation110K", "hlpTxt$App_BuRTC$Par_OffsetAusstiegSommerKompensation");
+                    this.Initialize(82, ((AddressAttribute)(0)), 1, 255, 0, 60, ((ParameterType)(3)), Var_OffsetAusstiegSommerKompensation.Create(), 0, true, 0, "Text_OffsetderSolltemperaturbeimAusstiegausderSommerkompensation110K", "hlpTxt$App_BuRTC$Par_OffsetAusstiegSommerKompensation");
                 }
             }
         }
