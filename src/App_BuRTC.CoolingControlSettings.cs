@@ -35,10 +35,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/// </summary>
 						private Var_CF5_StatusObjektKuehlen()
 						{
-							Options tmp = new Options();
-							tmp[@"Text_deaktiviert"] = 0;
-							tmp[@"Text_aktiviert"] = 1;
-							base.Initialize(tmp);
+							Options options = new Options();
+							options[@"Text_deaktiviert"] = 0;
+							options[@"Text_aktiviert"] = 1;
+							base.Initialize(options);
 						}
 						public static App_BuRTC.Pag_Regelung.Pag_RegelungKuehlen.Par_CF5_StatusObjektKuehlen.Var_CF5_StatusObjektKuehlen Create()
 						{
@@ -100,13 +100,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						private Var_ReglertypKuehlen()
 						{
-							Options tmp = new Options();
-							tmp[@"Text_2_Punkt1BitAusEin"] = 1;
-							tmp[@"Text_2_Punkt1Byte0100Prozent"] = 2;
-							tmp[@"Text_PIstetig"] = 3;
-							tmp[@"Text_PIPWM1Bit"] = 4;
-							tmp[@"Text_FanCoil"] = 5;
-							base.Initialize(tmp);
+							Options options = new Options();
+							options[@"Text_2_Punkt1BitAusEin"] = 1;
+							options[@"Text_2_Punkt1Byte0100Prozent"] = 2;
+							options[@"Text_PIstetig"] = 3;
+							options[@"Text_PIPWM1Bit"] = 4;
+							options[@"Text_FanCoil"] = 5;
+							base.Initialize(options);
 						}
 						public static App_BuRTC.Pag_Regelung.Pag_RegelungKuehlen.Par_ReglertypKuehlen.Var_ReglertypKuehlen Create()
 						{
@@ -150,10 +150,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						private Var_StellAus_WirksinnKuehlen()
 						{
-							Options tmp = new Options();
-							tmp[@"Text_normal"] = 0;
-							tmp[@"Text_invers"] = 1;
-							base.Initialize(tmp);
+							Options options = new Options();
+							options[@"Text_normal"] = 0;
+							options[@"Text_invers"] = 1;
+							base.Initialize(options);
 						}
 						public static App_BuRTC.Pag_Regelung.Pag_RegelungKuehlen.Par_StellAus_WirksinnKuehlen.Var_StellAus_WirksinnKuehlen Create()
 						{
@@ -202,10 +202,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						private Var_Dummy_Regelparametereinstellung_Kuehlen()
 						{
-							Options tmp = new Options();
-							tmp[@"Text_ueberAnlagentyp"] = 0;
-							tmp[@"Text_freieParametrierung"] = 1;
-							base.Initialize(tmp);
+							Options options = new Options();
+							options[@"Text_ueberAnlagentyp"] = 0;
+							options[@"Text_freieParametrierung"] = 1;
+							base.Initialize(options);
 						}
 						public static App_BuRTC.Pag_Regelung.Pag_RegelungKuehlen.Par_Dummy_Regelparametereinstellung_Kuehlen.Var_Dummy_Regelparametereinstellung_Kuehlen Create()
 						{
@@ -252,9 +252,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						private Var_Dummy_Kuehlungstyp()
 						{
-							Options tmp = new Options();
-							tmp[@"Text_Kuehldecke5K240min"] = 0;
-							base.Initialize(tmp);
+							Options options = new Options();
+							options[@"Text_Kuehldecke5K240min"] = 0;
+							base.Initialize(options);
 						}
 						public static App_BuRTC.Pag_Regelung.Pag_RegelungKuehlen.Par_Dummy_Kuehlungstyp.Var_Dummy_Kuehlungstyp Create()
 						{
@@ -299,9 +299,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						private Var_Dummy_Kuehlungstyp_FanCoil()
 						{
-							Options tmp = new Options();
-							tmp[@"Text_FanCoil4K90min"] = 0;
-							base.Initialize(tmp);
+							Options options = new Options();
+							options[@"Text_FanCoil4K90min"] = 0;
+							base.Initialize(options);
 						}
 						public static App_BuRTC.Pag_Regelung.Pag_RegelungKuehlen.Par_Dummy_Kuehlungstyp_FanCoil.Var_Dummy_Kuehlungstyp_FanCoil Create()
 						{
@@ -526,12 +526,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// Stored values 0 to 3: 0 is Text_deaktiviert, then 1, 2 and 3 for the
 							// 2, 5 and 10 percent keys.
-							Options tmp = new Options();
-							tmp[@"Text_deaktiviert"] = 0;
-							tmp[@"Text_2Prozent"] = 1;
-							tmp[@"Text_5Prozent"] = 2;
-							tmp[@"Text_10Prozent"] = 3;
-							base.Initialize(tmp);
+							Options options = new Options();
+							options[@"Text_deaktiviert"] = 0;
+							options[@"Text_2Prozent"] = 1;
+							options[@"Text_5Prozent"] = 2;
+							options[@"Text_10Prozent"] = 3;
+							base.Initialize(options);
 						}
 						public static App_BuRTC.Pag_Regelung.Pag_RegelungKuehlen.Par_CF3_StellgroesseDifferenzKuehlen.Var_CF3_StellgroesseDifferenzKuehlen Create()
 						{
