@@ -133,7 +133,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , true
                     , 3
                     , ObjectType.Binary
-                    , (int)0
+                    , 0
                     , "Text_Tag_Nachtbetrieb"
 					);
             }
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , true
                     , 3
                     , ObjectType.Binary
-                    , (int)1
+                    , 1
                     , "Text_Einheitenumschaltung"
 					);
             }

@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Text_IR_Bereich; each parameter gets its own option set. The value picked from
                 // that set is what Channel_IRWeiss.Exists and Channel_IRBlau.Exists compare
                 // against.
-                base.Initialize(0,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Global,1u,255,0,(int)0,MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableEnum,Pr_BAUB_6129_21_2.Par_IR_Bereich.Var_IR_Bereich.Create(),0,true,0,"Text_IR_Bereich",null);
+                base.Initialize(0,MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Global,1u,255,0,0,MELMENEX.jaltaLor.PDBEnums.ParameterType.VariableEnum,Pr_BAUB_6129_21_2.Par_IR_Bereich.Var_IR_Bereich.Create(),0,true,0,"Text_IR_Bereich",null);
             }
             #endregion
 
