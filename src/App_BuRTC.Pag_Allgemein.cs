@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CF3_GuppenMaster Create( Parameter parameter )
 				{
-					return new Par_CF3_GuppenMaster( parameter ); ;
+					return new Par_CF3_GuppenMaster( parameter );
 				}
 
 				#endregion Construction
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CF2_Ecoparty Create( Parameter parameter )
 				{
-					return new Par_CF2_Ecoparty( parameter ); ;
+					return new Par_CF2_Ecoparty( parameter );
 				}
 
 				#endregion Construction
@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_Party Create( Parameter parameter )
 				{
-					return new Par_Party( parameter ); ;
+					return new Par_Party( parameter );
 				}
 
 				#endregion Construction
@@ -297,7 +297,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CF2_FrostHitzeEcoparty Create( Parameter parameter )
 				{
-					return new Par_CF2_FrostHitzeEcoparty( parameter ); ;
+					return new Par_CF2_FrostHitzeEcoparty( parameter );
 				}
 
 				#endregion Construction
@@ -376,7 +376,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CF2_AutoBeschattung Create( Parameter parameter )
 				{
-					return new Par_CF2_AutoBeschattung( parameter ); ;
+					return new Par_CF2_AutoBeschattung( parameter );
 				}
 
 				#endregion Construction
@@ -433,7 +433,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_SollwertBeschattung Create( Parameter parameter )
 				{
-					return new Par_SollwertBeschattung( parameter ); ;
+					return new Par_SollwertBeschattung( parameter );
 				}
 
 				#endregion Construction
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CFNS_NebenstellenBetrieb Create( Parameter parameter )
 				{
-					return new Par_CFNS_NebenstellenBetrieb( parameter ); ;
+					return new Par_CFNS_NebenstellenBetrieb( parameter );
 				}
 
 				#endregion Construction
@@ -567,7 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CFNS_DatenLuefterstufe Create( Parameter parameter )
 				{
-					return new Par_CFNS_DatenLuefterstufe( parameter ); ;
+					return new Par_CFNS_DatenLuefterstufe( parameter );
 				}
 
 				#endregion Construction
@@ -660,7 +660,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CF5_KomfortStandby Create( Parameter parameter )
 				{
-					return new Par_CF5_KomfortStandby( parameter ); ;
+					return new Par_CF5_KomfortStandby( parameter );
 				}
 
 				#endregion Construction
@@ -719,7 +719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CF5_OnOff Create( Parameter parameter )
 				{
-					return new Par_CF5_OnOff( parameter ); ;
+					return new Par_CF5_OnOff( parameter );
 				}
 
 				#endregion Construction

@@ -54,7 +54,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// </summary>
 			public static Pag_TemperaturErfassung Create( Application application )
 			{
-				return new Pag_TemperaturErfassung( application ); ;
+				return new Pag_TemperaturErfassung( application );
 			}
 
 			#endregion Construction
@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CF3_BetriebsartStoerung Create( Parameter parameter )
 				{
-					return new Par_CF3_BetriebsartStoerung( parameter ); ;
+					return new Par_CF3_BetriebsartStoerung( parameter );
 				}
 
 				#endregion Construction
@@ -215,7 +215,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CF3_BetriebsartStoerungHeizen Create( Parameter parameter )
 				{
-					return new Par_CF3_BetriebsartStoerungHeizen( parameter ); ;
+					return new Par_CF3_BetriebsartStoerungHeizen( parameter );
 				}
 
 				#endregion Construction
@@ -296,7 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_CF3_BetriebsartStoerungKuehlen Create( Parameter parameter )
 				{
-					return new Par_CF3_BetriebsartStoerungKuehlen( parameter ); ;
+					return new Par_CF3_BetriebsartStoerungKuehlen( parameter );
 				}
 
 				#endregion Construction
@@ -380,7 +380,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Par_StellgroesseStoerung Create( Parameter parameter )
 				{
-					return new Par_StellgroesseStoerung( parameter ); ;
+					return new Par_StellgroesseStoerung( parameter );
 				}
 
 				#endregion Construction
