@@ -97,7 +97,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						// This local variable named Type hides the property inside this block, so
 						// the comparison below tests the local value and not the property.
 						MELMENEX.jaltaLor.PDBEnums.ObjectType Type = (ObjectType)3;
-						if (Type == (ObjectType)26) return base.Type; else return Type;
+						if (Type == ObjectType.ValueNotAvailable) return base.Type; else return Type;
 					}
 					return ObjectType.None;
 				}

@@ -70,7 +70,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         var t = (MELMENEX.jaltaLor.PDBEnums.ObjectType)3;
                         // The cast value is compared with 26, and base.Type is returned in its
                         // place when they match. With 3 they differ, so t is returned.
-                        if ((int)t != 26)
+                        if (t != MELMENEX.jaltaLor.PDBEnums.ObjectType.ValueNotAvailable)
                         {
                             return t;
                         }
@@ -84,7 +84,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Width value 2, the same value that gives the 1-byte 0–255 pair its
                         // existence, selects the cast of 4.
                         var t = (MELMENEX.jaltaLor.PDBEnums.ObjectType)4;
-                        if ((int)t != 26)
+                        if (t != MELMENEX.jaltaLor.PDBEnums.ObjectType.ValueNotAvailable)
                         {
                             return t;
                         }
@@ -97,7 +97,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Width value 3, shared with the 2-byte float pair, selects the cast of 9.
                         var t = (MELMENEX.jaltaLor.PDBEnums.ObjectType)9;
-                        if ((int)t != 26)
+                        if (t != MELMENEX.jaltaLor.PDBEnums.ObjectType.ValueNotAvailable)
                         {
                             return t;
                         }
@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Width value 4, the 2-byte signed case, selects the cast of 8.
                         var t = (MELMENEX.jaltaLor.PDBEnums.ObjectType)8;
-                        if ((int)t != 26)
+                        if (t != MELMENEX.jaltaLor.PDBEnums.ObjectType.ValueNotAvailable)
                         {
                             return t;
                         }
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Width value 5, the 2-byte unsigned case, selects the cast of 7.
                         var t = (MELMENEX.jaltaLor.PDBEnums.ObjectType)7;
-                        if ((int)t != 26)
+                        if (t != MELMENEX.jaltaLor.PDBEnums.ObjectType.ValueNotAvailable)
                         {
                             return t;
                         }
@@ -136,7 +136,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Width value 6, the 4-byte float case, selects the cast of 14.
                         var t = (MELMENEX.jaltaLor.PDBEnums.ObjectType)14;
-                        if ((int)t != 26)
+                        if (t != MELMENEX.jaltaLor.PDBEnums.ObjectType.ValueNotAvailable)
                         {
                             return t;
                         }
@@ -149,7 +149,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         // Width value 7, the 4-byte signed case, selects the cast of 13.
                         var t = (MELMENEX.jaltaLor.PDBEnums.ObjectType)13;
-                        if ((int)t != 26)
+                        if (t != MELMENEX.jaltaLor.PDBEnums.ObjectType.ValueNotAvailable)
                         {
                             return t;
                         }
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Width value 8, the 4-byte unsigned case, selects the cast of 12. All
                         // eight constants differ from 26, so each branch returns its own t.
                         var t = (MELMENEX.jaltaLor.PDBEnums.ObjectType)12;
-                        if ((int)t != 26)
+                        if (t != MELMENEX.jaltaLor.PDBEnums.ObjectType.ValueNotAvailable)
                         {
                             return t;
                         }
