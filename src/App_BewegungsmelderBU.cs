@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     if ((Application.Parameters[(int)App_BewegungsmelderBU.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].Exists) &&
                             (Convert.ToInt64(Application.Parameters[(int)App_BewegungsmelderBU.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue) == 1))
                     {
-                        Datapool.ObjectType temp = Datapool.ObjectType.Value1ByteUnsigned;
+                        Datapool.ObjectType temp = Datapool.ObjectType.Skalierung;
                         if (temp != Datapool.ObjectType.ValueNotAvailable)
                             return temp;
                         else

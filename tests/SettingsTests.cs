@@ -51,6 +51,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase.Tests
             Application detector = Database.Device("BuWatchdog").Channels[0].Application;
             Assert.IsType<App_BewegungsmelderBU>(detector);
             Assert.Equal(new[] { 9 }, Database.ExistingObjects(detector));
+            Database.Setting(detector, 2, 2).ParameterValue = 1;
+            Assert.Equal(ObjectType.Skalierung, detector.CommunicationObjects.Single(o => o.Number == 9).Type);
             Database.Setting(detector, 2, 2).ParameterValue = 2;
             Assert.Equal(ObjectType.Value1ByteUnsigned, detector.CommunicationObjects.Single(o => o.Number == 9).Type);
 
